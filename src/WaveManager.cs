@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class WaveManager : MonoBehaviour {
+	
+	public int			WaveNum;
+	public int			NumEnemyInWaveMax;
+}
