@@ -8,6 +8,7 @@ public static class Example {
 			GUI.clicked = caption;
 			menu.OnGUI();
 		}
+		new MenuUI().OnGUI();
 		new WaveManager { WaveNum = 3, NumEnemyInWaveMax = 10 };
 		Fadein fadein = new Fadein();
 		GameManager manager = new GameManager { player = new Status { Hp = 100 } };

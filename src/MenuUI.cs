@@ -13,10 +13,11 @@ public class MenuUI : MonoBehaviour {
 	public void OnGUI (){
 		// OnGUI runs every GUI event, so this unlocks repeatedly.
 		Screen.lockCursor = false;
-		if(skin)
+		if(skin){
 			GUI.skin = skin;
-		skin.label.fontSize = 25;
-		skin.label.alignment = TextAnchor.MiddleCenter;
+			skin.label.fontSize = 25;
+			skin.label.alignment = TextAnchor.MiddleCenter;
+		}
 		// Offset is half the 400 width, centering the button; a 1920-wide screen gives x 760.
 		if (GUI.Button(new Rect(Screen.width / 2 - 200, Screen.height / 2 + 100, 400, 80), "START GAME")){
 			AudioSource.PlayClipAtPoint(menuSound, Vector3.zero);
@@ -28,7 +29,8 @@ public class MenuUI : MonoBehaviour {
 		}
 		// 462 is half of 924, centering the logo.
 		GUI.DrawTexture (new Rect (Screen.width / 2 - 462, Screen.height / 2 - 200, 924, 250), logoGame);
-		skin.label.fontSize = 14;
+		if(skin)
+			skin.label.fontSize = 14;
 		GUI.Label (new Rect (Screen.width / 2 - 250, Screen.height - 55, 500, 50), string.Empty);
 	}
 }
